@@ -1,0 +1,22 @@
+using System;
+using System.Workflow.Activities;
+
+namespace MIBERA.Workflow.DocumentBase
+{
+    [Serializable]
+    public class DocumentEventArgs : ExternalDataEventArgs
+    {
+        public DocumentEventArgs(Guid instanceId, IDocument document) : base(instanceId)
+        {
+            this.Document = document;
+        }
+
+        public IDocument Document { get; set; }
+
+        public string EmployeeName { get; set; }
+
+        public string Comments { get; set; }
+
+        public string Attachments { get; set; }
+    }
+}
